@@ -592,4 +592,247 @@ namespace GeneXus.Programs
 
 	}
 
+	/// <summary>
+	/// The DEFAULT data store: cursor n is named T000Q(n+2) and reads into the buffers that
+	/// initialize() hands to pr_default at position n; 12-14 and 19-22 write.
+	/// </summary>
+	public class wizardrazonsocial__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	{
+		private static CursorDef[] def ;
+		public GeneXus.Data.NTier.ICursor[] getCursors( )
+		{
+			cursorDefinitions() ;
+			return new GeneXus.Data.NTier.ADO.Cursor[]{
+			new ForEachCursor(def[0])
+			,new ForEachCursor(def[1])
+			,new ForEachCursor(def[2])
+			,new ForEachCursor(def[3])
+			,new ForEachCursor(def[4])
+			,new ForEachCursor(def[5])
+			,new ForEachCursor(def[6])
+			,new ForEachCursor(def[7])
+			,new ForEachCursor(def[8])
+			,new ForEachCursor(def[9])
+			,new ForEachCursor(def[10])
+			,new ForEachCursor(def[11])
+			,new UpdateCursor(def[12])
+			,new UpdateCursor(def[13])
+			,new UpdateCursor(def[14])
+			,new ForEachCursor(def[15])
+			,new ForEachCursor(def[16])
+			,new ForEachCursor(def[17])
+			,new ForEachCursor(def[18])
+			,new UpdateCursor(def[19])
+			,new UpdateCursor(def[20])
+			,new UpdateCursor(def[21])
+			,new UpdateCursor(def[22])
+			,new ForEachCursor(def[23])
+			,new ForEachCursor(def[24])
+			};
+		}
+
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				def = new CursorDef[] {
+					new CursorDef("T000Q2", "SELECT WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId, WizardRazonSocialArchivoTipo, WizardRazonSocialArchivoRuta, WizardRazonSocialArchivoExt, WizardRazonSocialArchivoNom, WizardRazonSocialArchivoBlob FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q3", "SELECT WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId, WizardRazonSocialArchivoTipo, WizardRazonSocialArchivoRuta, WizardRazonSocialArchivoExt, WizardRazonSocialArchivoNom, WizardRazonSocialArchivoBlob FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q4", "SELECT WizardRazonSocialId, WizardRazonSocialPASS, WizardRazonSocialStatus, WizardRazonSocialFIEL, WizardRazonSocialObs, WizardRazonSocialDireccion, WizardRazonSocialPais, WizardRazonSocialRegimenSat, WizardRazonSocialTipoPersona, WizardRazonSocial_ExternoId, WizardRazonSocial_ExternoEmp, WizardId, RazonSocialID FROM WizardRazonSocial WHERE WizardId = ? AND WizardRazonSocialId = ?")
+					,new CursorDef("T000Q5", "SELECT WizardRazonSocialId, WizardRazonSocialPASS, WizardRazonSocialStatus, WizardRazonSocialFIEL, WizardRazonSocialObs, WizardRazonSocialDireccion, WizardRazonSocialPais, WizardRazonSocialRegimenSat, WizardRazonSocialTipoPersona, WizardRazonSocial_ExternoId, WizardRazonSocial_ExternoEmp, WizardId, RazonSocialID FROM WizardRazonSocial WHERE WizardId = ? AND WizardRazonSocialId = ?")
+					,new CursorDef("T000Q6", "SELECT WizardId FROM Wizard WHERE WizardId = ?")
+					,new CursorDef("T000Q7", "SELECT RazonSocialRFC FROM RazonSocial WHERE RazonSocialID = ?")
+					,new CursorDef("T000Q8", "SELECT T1.WizardRazonSocialId, T2.RazonSocialRFC, T1.WizardRazonSocialPASS, T1.WizardRazonSocialStatus, T1.WizardRazonSocialFIEL, T1.WizardRazonSocialObs, T1.WizardRazonSocialDireccion, T1.WizardRazonSocialPais, T1.WizardRazonSocialRegimenSat, T1.WizardRazonSocialTipoPersona, T1.WizardRazonSocial_ExternoId, T1.WizardRazonSocial_ExternoEmp, T1.WizardId, T1.RazonSocialID FROM WizardRazonSocial T1 INNER JOIN RazonSocial T2 ON T2.RazonSocialID = T1.RazonSocialID WHERE T1.WizardId = ? AND T1.WizardRazonSocialId = ?")
+					,new CursorDef("T000Q9", "SELECT WizardId FROM Wizard WHERE WizardId = ?")
+					,new CursorDef("T000Q10", "SELECT RazonSocialRFC FROM RazonSocial WHERE RazonSocialID = ?")
+					,new CursorDef("T000Q11", "SELECT WizardId, WizardRazonSocialId FROM WizardRazonSocial WHERE WizardId = ? AND WizardRazonSocialId = ?")
+					,new CursorDef("T000Q12", "SELECT WizardId, WizardRazonSocialId FROM WizardRazonSocial WHERE WizardId > ? OR (WizardId = ? AND WizardRazonSocialId > ?) ORDER BY WizardId, WizardRazonSocialId LIMIT 1")
+					,new CursorDef("T000Q13", "SELECT WizardId, WizardRazonSocialId FROM WizardRazonSocial WHERE WizardId < ? OR (WizardId = ? AND WizardRazonSocialId < ?) ORDER BY WizardId DESC, WizardRazonSocialId DESC LIMIT 1")
+					,new CursorDef("T000Q14", "INSERT INTO WizardRazonSocial(WizardRazonSocialId, WizardRazonSocialPASS, WizardRazonSocialStatus, WizardRazonSocialFIEL, WizardRazonSocialObs, WizardRazonSocialDireccion, WizardRazonSocialPais, WizardRazonSocialRegimenSat, WizardRazonSocialTipoPersona, WizardRazonSocial_ExternoId, WizardRazonSocial_ExternoEmp, WizardId, RazonSocialID) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)")
+					,new CursorDef("T000Q15", "UPDATE WizardRazonSocial SET WizardRazonSocialPASS=?, WizardRazonSocialStatus=?, WizardRazonSocialFIEL=?, WizardRazonSocialObs=?, WizardRazonSocialDireccion=?, WizardRazonSocialPais=?, WizardRazonSocialRegimenSat=?, WizardRazonSocialTipoPersona=?, WizardRazonSocial_ExternoId=?, WizardRazonSocial_ExternoEmp=?, RazonSocialID=? WHERE WizardId = ? AND WizardRazonSocialId = ?")
+					,new CursorDef("T000Q16", "DELETE FROM WizardRazonSocial WHERE WizardId = ? AND WizardRazonSocialId = ?")
+					,new CursorDef("T000Q17", "SELECT RazonSocialRFC FROM RazonSocial WHERE RazonSocialID = ?")
+					,new CursorDef("T000Q18", "SELECT WizardId, WizardRazonSocialId FROM WizardRazonSocial ORDER BY WizardId, WizardRazonSocialId")
+					,new CursorDef("T000Q19", "SELECT WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId, WizardRazonSocialArchivoTipo, WizardRazonSocialArchivoRuta, WizardRazonSocialArchivoExt, WizardRazonSocialArchivoNom, WizardRazonSocialArchivoBlob FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q20", "SELECT WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q21", "INSERT INTO WizardRazonSocialArchivo(WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId, WizardRazonSocialArchivoTipo, WizardRazonSocialArchivoBlob, WizardRazonSocialArchivoRuta, WizardRazonSocialArchivoExt, WizardRazonSocialArchivoNom) VALUES(?, ?, ?, ?, ?, ?, ?, ?)")
+					,new CursorDef("T000Q22", "UPDATE WizardRazonSocialArchivo SET WizardRazonSocialArchivoTipo=?, WizardRazonSocialArchivoRuta=?, WizardRazonSocialArchivoExt=?, WizardRazonSocialArchivoNom=? WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q23", "UPDATE WizardRazonSocialArchivo SET WizardRazonSocialArchivoBlob=? WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q24", "DELETE FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? AND WizardRazonSocialArchivoId = ?")
+					,new CursorDef("T000Q25", "SELECT WizardId, WizardRazonSocialId, WizardRazonSocialArchivoId FROM WizardRazonSocialArchivo WHERE WizardId = ? AND WizardRazonSocialId = ? ORDER BY WizardRazonSocialArchivoId")
+					,new CursorDef("T000Q26", "SELECT WizardId FROM Wizard WHERE WizardId = ?")
+				};
+			}
+		}
+
+		/// <summary>
+		/// Buffer i takes column i+1; an n flag after a nullable value takes wasNull of that
+		/// value's column.
+		/// </summary>
+		public void getResults( int cursor ,
+								  IFieldGetter rslt ,
+								  Object[] buf  )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+				case 1 :
+				case 17 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((long[]) buf[1])[0] = rslt.getLong(2) ;
+					((short[]) buf[2])[0] = rslt.getShort(3) ;
+					((String[]) buf[3])[0] = rslt.getVarchar(4) ;
+					((String[]) buf[4])[0] = rslt.getVarchar(5) ;
+					((String[]) buf[5])[0] = rslt.getVarchar(6) ;
+					((String[]) buf[6])[0] = rslt.getVarchar(7) ;
+					((String[]) buf[7])[0] = rslt.getBLOBFile(8) ;
+					return;
+				case 2 :
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((String[]) buf[1])[0] = rslt.getVarchar(2) ;
+					((String[]) buf[2])[0] = rslt.getVarchar(3) ;
+					((bool[]) buf[3])[0] = rslt.getBool(4) ;
+					((String[]) buf[4])[0] = rslt.getVarchar(5) ;
+					((String[]) buf[5])[0] = rslt.getVarchar(6) ;
+					((String[]) buf[6])[0] = rslt.getVarchar(7) ;
+					((String[]) buf[7])[0] = rslt.getVarchar(8) ;
+					((String[]) buf[8])[0] = rslt.getVarchar(9) ;
+					((long[]) buf[9])[0] = rslt.getLong(10) ;
+					((bool[]) buf[10])[0] = rslt.wasNull(10) ;
+					((long[]) buf[11])[0] = rslt.getLong(11) ;
+					((bool[]) buf[12])[0] = rslt.wasNull(11) ;
+					((long[]) buf[13])[0] = rslt.getLong(12) ;
+					((long[]) buf[14])[0] = rslt.getLong(13) ;
+					return;
+				case 4 :
+				case 7 :
+				case 24 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					return;
+				case 5 :
+				case 8 :
+				case 15 :
+					((String[]) buf[0])[0] = rslt.getVarchar(1) ;
+					return;
+				case 6 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((String[]) buf[1])[0] = rslt.getVarchar(2) ;
+					((String[]) buf[2])[0] = rslt.getVarchar(3) ;
+					((String[]) buf[3])[0] = rslt.getVarchar(4) ;
+					((bool[]) buf[4])[0] = rslt.getBool(5) ;
+					((String[]) buf[5])[0] = rslt.getVarchar(6) ;
+					((String[]) buf[6])[0] = rslt.getVarchar(7) ;
+					((String[]) buf[7])[0] = rslt.getVarchar(8) ;
+					((String[]) buf[8])[0] = rslt.getVarchar(9) ;
+					((String[]) buf[9])[0] = rslt.getVarchar(10) ;
+					((long[]) buf[10])[0] = rslt.getLong(11) ;
+					((bool[]) buf[11])[0] = rslt.wasNull(11) ;
+					((long[]) buf[12])[0] = rslt.getLong(12) ;
+					((bool[]) buf[13])[0] = rslt.wasNull(12) ;
+					((long[]) buf[14])[0] = rslt.getLong(13) ;
+					((long[]) buf[15])[0] = rslt.getLong(14) ;
+					return;
+				case 9 :
+				case 10 :
+				case 11 :
+				case 16 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((long[]) buf[1])[0] = rslt.getLong(2) ;
+					return;
+				case 18 :
+				case 23 :
+					((long[]) buf[0])[0] = rslt.getLong(1) ;
+					((long[]) buf[1])[0] = rslt.getLong(2) ;
+					((short[]) buf[2])[0] = rslt.getShort(3) ;
+					return;
+			}
+		}
+		/// <summary>
+		/// Binds parms in order, except where a key is bound twice, an n flag turns the value
+		/// after it into NULL, or the value is the file of a blob.
+		/// </summary>
+		public void setParameters( int cursor ,
+									 IFieldSetter stmt ,
+									 Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 10 :
+				case 11 :
+					stmt.SetParameter(1, parms[0]);
+					stmt.SetParameter(2, parms[0]);
+					stmt.SetParameter(3, parms[1]);
+					return;
+				case 12 :
+					for ( int i = 0 ; i < 9 ; i++ )
+					{
+						stmt.SetParameter(i + 1, parms[i]);
+					}
+					SetNullable(stmt, 10, parms, 9);
+					SetNullable(stmt, 11, parms, 11);
+					stmt.SetParameter(12, parms[13]);
+					stmt.SetParameter(13, parms[14]);
+					return;
+				case 13 :
+					for ( int i = 0 ; i < 8 ; i++ )
+					{
+						stmt.SetParameter(i + 1, parms[i]);
+					}
+					SetNullable(stmt, 9, parms, 8);
+					SetNullable(stmt, 10, parms, 10);
+					stmt.SetParameter(11, parms[12]);
+					stmt.SetParameter(12, parms[13]);
+					stmt.SetParameter(13, parms[14]);
+					return;
+				case 19 :
+					stmt.SetParameter(1, parms[0]);
+					stmt.SetParameter(2, parms[1]);
+					stmt.SetParameter(3, parms[2]);
+					stmt.SetParameter(4, parms[3]);
+					stmt.SetParameterBlob(5, (String)parms[4]);
+					stmt.SetParameter(6, parms[5]);
+					stmt.SetParameter(7, parms[6]);
+					stmt.SetParameter(8, parms[7]);
+					return;
+				case 21 :
+					stmt.SetParameterBlob(1, (String)parms[0]);
+					stmt.SetParameter(2, parms[1]);
+					stmt.SetParameter(3, parms[2]);
+					stmt.SetParameter(4, parms[3]);
+					return;
+				default :
+					for ( int i = 0 ; i < parms.Length ; i++ )
+					{
+						stmt.SetParameter(i + 1, parms[i]);
+					}
+					return;
+			}
+		}
+
+		/// <summary>
+		/// parms[flag] true binds NULL at idx, else parms[flag + 1].
+		/// </summary>
+		private static void SetNullable( IFieldSetter stmt ,
+										 int idx ,
+										 Object[] parms ,
+										 int flag )
+		{
+			if ( (bool)parms[flag] )
+			{
+				stmt.setNull(idx);
+			}
+			else
+			{
+				stmt.SetParameter(idx, parms[flag + 1]);
+			}
+		}
+
+		public String getDataStoreName( )
+		{
+			return "DEFAULT";
+		}
+
+	}
+
 }
