@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -64,6 +67,48 @@ namespace WizardRazonSocial.Tests
 		}
 
 		static string Quote(string s) => "\"" + s + "\"";
+
+		// What a browser posts from the page's form: every input but files and unchecked boxes.
+		public static Dictionary<string, string> Fields(string html)
+		{
+			var fields = new Dictionary<string, string>();
+			foreach (Match input in Regex.Matches(html, "<input [^>]*>"))
+			{
+				string Attr(string a) => WebUtility.HtmlDecode(Regex.Match(input.Value, " " + a + "=\"([^\"]*)\"").Groups[1].Value);
+				if (Attr("type") != "file" && (Attr("type") != "checkbox" || input.Value.Contains(" checked")))
+					fields[Attr("name")] = Attr("value");
+			}
+			return fields;
+		}
+
+		// Posts the form of the page shown in html with its button's event and the changed fields.
+		public string Submit(string html, string eventName, params (string name, string fileName, byte[] bytes)[] files) =>
+			Submit(html, eventName, new Dictionary<string, string>(), files);
+
+		public string Submit(string html, string eventName, Dictionary<string, string> changes, params (string name, string fileName, byte[] bytes)[] files)
+		{
+			var fields = Fields(html);
+			foreach (var c in changes)
+				fields[c.Key] = c.Value;
+			fields["_EventName"] = eventName;
+			return Post(fields, files);
+		}
+
+		// Empties the tables and stores Wizards 1-3 and RazonSocial 10 and 11 of the other parts.
+		public void Reset()
+		{
+			Sql("DELETE FROM WizardRazonSocialArchivo; DELETE FROM WizardRazonSocial; DELETE FROM Wizard; DELETE FROM RazonSocial;" +
+				"INSERT INTO Wizard VALUES (1), (2), (3); INSERT INTO RazonSocial VALUES (10, 'AAA010101AA1'), (11, 'BBB020202BB2')");
+		}
+
+		// A stored record with attached files, each row's Tipo "t<id>" and bytes "file <id>".
+		public void Store(long wizardId, long id, params int[] rows)
+		{
+			Sql("INSERT INTO WizardRazonSocial VALUES (?, ?, 10, 'pw', 'A', 0, 'stored', '', '', '', '', NULL, NULL)", wizardId, id);
+			foreach (var r in rows)
+				Sql("INSERT INTO WizardRazonSocialArchivo VALUES (?, ?, ?, ?, ?, '', 'txt', ?)",
+					wizardId, id, r, "t" + r, Encoding.ASCII.GetBytes("file " + r), "f" + r);
+		}
 
 		public void Sql(string sql, params object[] args) => Run(sql, args, c => c.ExecuteNonQuery());
 
