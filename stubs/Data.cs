@@ -11,64 +11,65 @@ namespace GeneXus.Application
 {
 	public partial class GxContext
 	{
-		SqliteConnection connection;
-		bool inTransaction;
+		SqliteConnection dbConnection;
+		bool dbInTransaction;
 
 		// Opened on first use; every use outside a transaction begins one, commit or rollback ends it.
+		// A busy database is waited for 5 s (busy_timeout, and the provider's own retry via Default Timeout).
 		internal SqliteConnection Connection
 		{
 			get
 			{
-				if (connection == null)
+				if (dbConnection == null)
 				{
 					string file = Environment.GetEnvironmentVariable("GX_DATABASE_FILE");
 					if (string.IsNullOrEmpty(file))
 						file = ConfigurationManager.AppSettings["DatabaseFile"] ?? "App_Data/wizardrazonsocial.db";
-					connection = new SqliteConnection("Data Source=" + Path.Combine(GetPhysicalPath(), file));
-					connection.Open();
-					Run("PRAGMA busy_timeout = 5000");
+					dbConnection = new SqliteConnection("Data Source=" + Path.Combine(GetPhysicalPath(), file) + ";Default Timeout=5");
+					dbConnection.Open();
+					DbRun("PRAGMA busy_timeout = 5000");
 				}
-				if (!inTransaction)
+				if (!dbInTransaction)
 				{
-					Run("BEGIN");
-					inTransaction = true;
+					DbRun("BEGIN");
+					dbInTransaction = true;
 				}
-				return connection;
+				return dbConnection;
 			}
 		}
 
-		void Run(string sql)
+		void DbRun(string sql)
 		{
-			using (SqliteCommand cmd = new SqliteCommand(sql, connection))
+			using (SqliteCommand cmd = new SqliteCommand(sql, dbConnection))
 				cmd.ExecuteNonQuery();
 		}
 
-		void End(string sql)
+		void DbEnd(string sql)
 		{
-			if (inTransaction)
+			if (dbInTransaction)
 			{
-				inTransaction = false;
-				Run(sql);
+				dbInTransaction = false;
+				DbRun(sql);
 			}
 		}
 
 		public void CommitDataStores(string name, params DataStoreProvider[] providers)
 		{
-			End("COMMIT");
+			DbEnd("COMMIT");
 		}
 
 		public void RollbackDataStores(string name, params DataStoreProvider[] providers)
 		{
-			End("ROLLBACK");
+			DbEnd("ROLLBACK");
 		}
 
 		public void CloseConnections()
 		{
-			if (connection == null)
+			if (dbConnection == null)
 				return;
-			End("ROLLBACK");
-			connection.Dispose();
-			connection = null;
+			DbEnd("ROLLBACK");
+			dbConnection.Dispose();
+			dbConnection = null;
 		}
 
 		public GxDataStore GetDataStore(string name)
