@@ -178,7 +178,6 @@ namespace GeneXus.Programs
 			n675WizardRazonSocial_ExternoEmp = false;
 			/* Execute the event of the button that posted the form. */
 			sEvt = cgiGet( "_EventName");
-			context.wbHandled = 1;
 			if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
 			{
 				nKeyPressed = 1;
@@ -336,8 +335,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// JID 2 or 0 takes the Z values of the non-key columns from the row read by cursor T000Q5,
-		/// or, in insert mode, from the values being inserted. JID -2 copies every field.
+		/// JID 2 or 0 takes the Z values of the non-key columns from the row read by cursor T000Q5;
+		/// JID -2, and JID 0 in insert mode, copy every field being shown or inserted.
 		/// </summary>
 		protected void ZM0Q67( short GX_JID )
 		{
@@ -357,22 +356,8 @@ namespace GeneXus.Programs
 					Z675WizardRazonSocial_ExternoEmp = T000Q5_A675WizardRazonSocial_ExternoEmp[0];
 					Z11RazonSocialID = T000Q5_A11RazonSocialID[0];
 				}
-				else
-				{
-					Z105WizardRazonSocialPASS = A105WizardRazonSocialPASS;
-					Z106WizardRazonSocialStatus = A106WizardRazonSocialStatus;
-					Z107WizardRazonSocialFIEL = A107WizardRazonSocialFIEL;
-					Z142WizardRazonSocialObs = A142WizardRazonSocialObs;
-					Z1453WizardRazonSocialDireccion = A1453WizardRazonSocialDireccion;
-					Z1454WizardRazonSocialPais = A1454WizardRazonSocialPais;
-					Z1455WizardRazonSocialRegimenSat = A1455WizardRazonSocialRegimenSat;
-					Z1456WizardRazonSocialTipoPersona = A1456WizardRazonSocialTipoPersona;
-					Z676WizardRazonSocial_ExternoId = A676WizardRazonSocial_ExternoId;
-					Z675WizardRazonSocial_ExternoEmp = A675WizardRazonSocial_ExternoEmp;
-					Z11RazonSocialID = A11RazonSocialID;
-				}
 			}
-			if ( GX_JID == -2 )
+			if ( ( GX_JID == -2 ) || ( ( GX_JID == 0 ) && IsIns( ) ) )
 			{
 				Z18WizardId = A18WizardId;
 				Z35WizardRazonSocialId = A35WizardRazonSocialId;
