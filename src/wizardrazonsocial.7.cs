@@ -97,18 +97,12 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtRazonSocialRFC_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtRazonSocialRFC_Enabled), 5, 0), true);
 		}
 
+		/// <summary>
+		/// The standard buttons follow the mode, by the rules of standaloneModal.
+		/// </summary>
 		protected void disable_std_buttons( )
 		{
-			if ( IsIns( ) )
-			{
-				bttBtn_delete_Enabled = 0;
-				AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-			}
-			if ( IsDsp( ) || IsDlt( ) )
-			{
-				bttBtn_enter_Enabled = 0;
-				AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
-			}
+			standaloneModal( ) ;
 		}
 
 		protected void enableDisable( )
