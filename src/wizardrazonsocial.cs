@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				context.WriteHtmlText( "<input type=\"hidden\" "+"name="+"Gridwizardrazonsocial_archivoContainerData"+"V"+"\" value='"+Gridwizardrazonsocial_archivoContainer.GridValuesHidden()+"'/>") ;
+				context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"Gridwizardrazonsocial_archivoContainerData"+"V"+"\" value='"+Gridwizardrazonsocial_archivoContainer.GridValuesHidden()+"'/>") ;
 			}
 		}
 

@@ -28,6 +28,7 @@ namespace WizardRazonSocial.Tests
 			foreach (var ev in new[] { "FIRST", "PREVIOUS", "NEXT", "LAST", "ENTER", "DELETE" })
 				Assert.Matches(Tag("button", "type=\"submit\"", "name=\"_EventName\"", "value=\"" + ev + "\""), html);
 			Assert.Matches(Tag("button", "type=\"reset\""), html);
+			Assert.Contains("name=\"Gridwizardrazonsocial_archivoContainerDataV\"", html);
 		}
 	}
 }
