@@ -257,7 +257,7 @@ namespace GeneXus.Data.NTier
 		public bool getBool(int col) { return getLong(col) != 0; }
 		public bool wasNull(int col) { return reader.IsDBNull(col - 1); }
 
-		// Writes the bytes to <root>/blobs/<sha1 of the bytes> and returns that path; "" for NULL or empty.
+		// Writes the bytes to <root>/blobs/<sha1 of the bytes>, unless already there, and returns that path; "" for NULL or empty.
 		public String getBLOBFile(int col)
 		{
 			byte[] bytes = wasNull(col) ? null : (byte[])reader.GetValue(col - 1);
@@ -268,7 +268,8 @@ namespace GeneXus.Data.NTier
 			string path;
 			using (SHA1 sha = SHA1.Create())
 				path = Path.Combine(dir, BitConverter.ToString(sha.ComputeHash(bytes)).Replace("-", "").ToLowerInvariant());
-			File.WriteAllBytes(path, bytes);
+			if (!File.Exists(path))
+				File.WriteAllBytes(path, bytes);
 			return path;
 		}
 	}
