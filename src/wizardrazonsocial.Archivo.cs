@@ -1,9 +1,6 @@
 using System;
-using GeneXus.Application;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
@@ -196,8 +193,8 @@ namespace GeneXus.Programs
 							// The stored extension and name are taken from the upload control's
 							// file type and file name just before writing, so they follow the
 							// uploaded file rather than any value typed into those fields.
-							A688WizardRazonSocialArchivoExt = (String)(edtWizardRazonSocialArchivoBlob_Filetype);
-							A689WizardRazonSocialArchivoNom = (String)(edtWizardRazonSocialArchivoBlob_Filename);
+							A688WizardRazonSocialArchivoExt = edtWizardRazonSocialArchivoBlob_Filetype;
+							A689WizardRazonSocialArchivoNom = edtWizardRazonSocialArchivoBlob_Filename;
 							// The insert and its status check run on cursor 19; a status of 1 is
 							// reported as a duplicate primary key. The status is read after the
 							// cursor is closed, and the cache is marked as updated even when the
@@ -256,8 +253,8 @@ namespace GeneXus.Programs
 							BeforeUpdate0Q68( ) ;
 							if ( AnyError == 0 )
 							{
-								A688WizardRazonSocialArchivoExt = (String)(edtWizardRazonSocialArchivoBlob_Filetype);
-								A689WizardRazonSocialArchivoNom = (String)(edtWizardRazonSocialArchivoBlob_Filename);
+								A688WizardRazonSocialArchivoExt = edtWizardRazonSocialArchivoBlob_Filetype;
+								A689WizardRazonSocialArchivoNom = edtWizardRazonSocialArchivoBlob_Filename;
 								// The update writes every column except the file content. The
 								// content is written afterwards by DeferredUpdate0Q68.
 								pr_default.execute(20, new Object[] {A690WizardRazonSocialArchivoTipo, A170WizardRazonSocialArchivoRuta, A688WizardRazonSocialArchivoExt, A689WizardRazonSocialArchivoNom, A18WizardId, A35WizardRazonSocialId, A682WizardRazonSocialArchivoId});
@@ -486,7 +483,7 @@ namespace GeneXus.Programs
 		{
 			// The row index is 1-based and zero-padded to four digits. For example, the seventh
 			// row gives "0007", and its Id control becomes "WIZARDRAZONSOCIALARCHIVOID_0007".
-			nGXsfl_78_idx = (int)(nGXsfl_78_idx+1);
+			nGXsfl_78_idx = nGXsfl_78_idx+1;
 			sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
 			SubsflControlProps_7868( ) ;
 			SendRow0Q68( ) ;

@@ -1,22 +1,6 @@
 using System;
-using System.Web;
-using System.Web.SessionState;
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.HttpSession;
-using GeneXus.Reorganization;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Security;
-using GeneXus.XML;
-using GeneXus.Databases;
 
 namespace GeneXus.Programs
 {
@@ -335,7 +319,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		/// <summary>
 		/// No cursor exists, so no parameters are bound and parms is ignored.
@@ -378,7 +361,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,
@@ -418,7 +400,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,
@@ -458,7 +439,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,
@@ -498,7 +478,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,
@@ -538,7 +517,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,
@@ -578,7 +556,6 @@ namespace GeneXus.Programs
 								  IFieldGetter rslt ,
 								  Object[] buf  )
 		{
-			Object obj = buf;
 		}
 		public void setParameters( int cursor ,
 									 IFieldSetter stmt ,

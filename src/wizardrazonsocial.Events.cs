@@ -1,23 +1,7 @@
 using System;
-using System.Security;
-using System.Web;
 using System.Web.SessionState;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
-using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 namespace GeneXus.Programs {
 	public partial class wizardrazonsocial : GXHttpHandler, IRequiresSessionState
 	{
@@ -53,7 +37,6 @@ namespace GeneXus.Programs {
          Draw( ) ;
          send_integrity_footer_hashes( ) ;
          dynload_actions( ) ;
-         A107WizardRazonSocialFIEL = StringUtil.StrToBool( StringUtil.BoolToStr( A107WizardRazonSocialFIEL)) ;
          AssignAttri("", false, "A11RazonSocialID", StringUtil.LTrim( StringUtil.NToC( (decimal)(A11RazonSocialID), 15, 0, ".", "")));
          AssignAttri("", false, "A105WizardRazonSocialPASS", A105WizardRazonSocialPASS);
          AssignAttri("", false, "A106WizardRazonSocialStatus", StringUtil.RTrim( A106WizardRazonSocialStatus));

@@ -1,11 +1,8 @@
-using GeneXus.Data;
-using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	using System.Web;
 	using System.Web.SessionState;
 	public partial class wizardrazonsocial : GXHttpHandler, IRequiresSessionState
 	{
@@ -188,7 +185,7 @@ namespace GeneXus.Programs
 			Gx_mode = sMode68;
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 			sStyleString = "";
-			context.WriteHtmlText( "<div id=\""+"Gridwizardrazonsocial_archivoContainerDiv"+"\" "+sStyleString+">"+"</div>") ;
+			context.WriteHtmlText( "<div id=\"Gridwizardrazonsocial_archivoContainerDiv\" "+sStyleString+"></div>") ;
 			context.httpAjaxContext.ajax_rsp_assign_grid("_Gridwizardrazonsocial_archivo", Gridwizardrazonsocial_archivoContainer);
 			// The full grid definition goes into a hidden field only on a full page load. Ajax and
 			// SPA responses get the grid through ajax_rsp_assign_grid above.
@@ -200,11 +197,11 @@ namespace GeneXus.Programs
 			// writes the same "V" input as raw HTML.
 			if ( context.isAjaxRequest( ) || context.isSpaRequest( ) )
 			{
-				GxWebStd.gx_hidden_field( context, "Gridwizardrazonsocial_archivoContainerData"+"V", Gridwizardrazonsocial_archivoContainer.GridValuesHidden());
+				GxWebStd.gx_hidden_field( context, "Gridwizardrazonsocial_archivoContainerDataV", Gridwizardrazonsocial_archivoContainer.GridValuesHidden());
 			}
 			else
 			{
-				context.WriteHtmlText( "<input type=\"hidden\" "+"name=\""+"Gridwizardrazonsocial_archivoContainerData"+"V"+"\" value='"+Gridwizardrazonsocial_archivoContainer.GridValuesHidden()+"'/>") ;
+				context.WriteHtmlText( "<input type=\"hidden\" name=\"Gridwizardrazonsocial_archivoContainerDataV\" value='"+Gridwizardrazonsocial_archivoContainer.GridValuesHidden()+"'/>") ;
 			}
 		}
 

@@ -1,12 +1,7 @@
 using System;
- using GeneXus;
  using GeneXus.Http;
- using GeneXus.Http.Server ;
  using GeneXus.WebControls;
- using System.Xml.Serialization;
  using GeneXus.Utils ;
- using GeneXus.Procedure ;
-using GeneXus.Programs;
 namespace GeneXus.Programs {
 public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
@@ -39,7 +34,7 @@ public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.
          /* Table style with subheader subfile background logic. */
          subGridwizardrazonsocial_archivo_Backstyle = 1;
          // Both even and odd rows get background 0, so alternating rows look the same here.
-         if ( ((int)(nGXsfl_78_idx) % (2)) == 0 )
+         if ( ( nGXsfl_78_idx % 2 ) == 0 )
          {
             subGridwizardrazonsocial_archivo_Backcolor = 0;
          }
@@ -52,10 +47,10 @@ public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.
       // on that flag to pick up a newly uploaded file.
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 79,'',false,'" + sGXsfl_78_idx + "',78)\"";
       ROClassString = "";
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A682WizardRazonSocialArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A682WizardRazonSocialArchivoId), "ZZZ9")),TempTags+" onchange=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onchange(this, event)\"  onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(this,79);\"","'"+""+"'"+",false,"+"''","","","","",edtWizardRazonSocialArchivoId_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,(int)edtWizardRazonSocialArchivoId_Enabled,(short)1,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)0,(bool)true,"","right",(bool)false,""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoId_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A682WizardRazonSocialArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), "")),StringUtil.LTrim( context.localUtil.Format( (decimal)(A682WizardRazonSocialArchivoId), "ZZZ9")),TempTags+" onchange=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onchange(this, event)\"  onblur=\"gx.num.valid_integer( this,gx.thousandSeparator);;gx.evt.onblur(this,79);\"","'',false,''","","","","",edtWizardRazonSocialArchivoId_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,edtWizardRazonSocialArchivoId_Enabled,(short)1,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)0,true,"","right",false,""});
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 80,'',false,'" + sGXsfl_78_idx + "',78)\"";
       ROClassString = "";
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoTipo_Internalname,(String)A690WizardRazonSocialArchivoTipo,(String)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,80);\"","'"+""+"'"+",false,"+"''","","","","",edtWizardRazonSocialArchivoTipo_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,(int)edtWizardRazonSocialArchivoTipo_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,(bool)true,"dDescripcion50","left",(bool)true,""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoTipo_Internalname,A690WizardRazonSocialArchivoTipo,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,80);\"","'',false,''","","","","",edtWizardRazonSocialArchivoTipo_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,edtWizardRazonSocialArchivoTipo_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,true,"dDescripcion50","left",true,""});
       ClassString = "";
       StyleString = "";
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 81,'',false,'" + sGXsfl_78_idx + "',78)\"";
@@ -91,16 +86,16 @@ public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.
       }
       // The content type falls back to one guessed from the file type, or from the blob path when
       // the type is empty, whenever no explicit content type is set.
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("blob", 2, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoBlob_Internalname,StringUtil.RTrim( A169WizardRazonSocialArchivoBlob),context.PathToRelativeUrl( A169WizardRazonSocialArchivoBlob),(String.IsNullOrEmpty(StringUtil.RTrim( edtWizardRazonSocialArchivoBlob_Contenttype)) ? context.GetContentType( ((String.IsNullOrEmpty(StringUtil.RTrim( edtWizardRazonSocialArchivoBlob_Filetype))) ? A169WizardRazonSocialArchivoBlob : edtWizardRazonSocialArchivoBlob_Filetype)) : edtWizardRazonSocialArchivoBlob_Contenttype),(bool)true,"",edtWizardRazonSocialArchivoBlob_Parameters,(short)1,(int)edtWizardRazonSocialArchivoBlob_Enabled,(short)-1,"","",(short)0,(short)-1,(short)0,"px",(short)60,"px",(short)0,(short)0,(short)0,edtWizardRazonSocialArchivoBlob_Jsonclick,"'"+""+"'"+",false,"+"''",StyleString,ClassString,"","",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,81);\"","",""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("blob", 2, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoBlob_Internalname,StringUtil.RTrim( A169WizardRazonSocialArchivoBlob),context.PathToRelativeUrl( A169WizardRazonSocialArchivoBlob),(String.IsNullOrEmpty(StringUtil.RTrim( edtWizardRazonSocialArchivoBlob_Contenttype)) ? context.GetContentType( ((String.IsNullOrEmpty(StringUtil.RTrim( edtWizardRazonSocialArchivoBlob_Filetype))) ? A169WizardRazonSocialArchivoBlob : edtWizardRazonSocialArchivoBlob_Filetype)) : edtWizardRazonSocialArchivoBlob_Contenttype),true,"",edtWizardRazonSocialArchivoBlob_Parameters,(short)1,edtWizardRazonSocialArchivoBlob_Enabled,(short)-1,"","",(short)0,(short)-1,(short)0,"px",(short)60,"px",(short)0,(short)0,(short)0,edtWizardRazonSocialArchivoBlob_Jsonclick,"'',false,''",StyleString,ClassString,"","",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,81);\"","",""});
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 82,'',false,'" + sGXsfl_78_idx + "',78)\"";
       ROClassString = "";
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoExt_Internalname,(String)A688WizardRazonSocialArchivoExt,(String)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,82);\"","'"+""+"'"+",false,"+"''","","","","",edtWizardRazonSocialArchivoExt_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,(int)edtWizardRazonSocialArchivoExt_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,(bool)true,"dDescripcion50","left",(bool)true,""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoExt_Internalname,A688WizardRazonSocialArchivoExt,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,82);\"","'',false,''","","","","",edtWizardRazonSocialArchivoExt_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,edtWizardRazonSocialArchivoExt_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,true,"dDescripcion50","left",true,""});
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 83,'',false,'" + sGXsfl_78_idx + "',78)\"";
       ROClassString = "";
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoNom_Internalname,(String)A689WizardRazonSocialArchivoNom,(String)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,83);\"","'"+""+"'"+",false,"+"''","","","","",edtWizardRazonSocialArchivoNom_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,(int)edtWizardRazonSocialArchivoNom_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)150,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,(bool)true,"dDescripcion150","left",(bool)true,""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoNom_Internalname,A689WizardRazonSocialArchivoNom,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,83);\"","'',false,''","","","","",edtWizardRazonSocialArchivoNom_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,edtWizardRazonSocialArchivoNom_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)150,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,true,"dDescripcion150","left",true,""});
       TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_68_" + sGXsfl_78_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 84,'',false,'" + sGXsfl_78_idx + "',78)\"";
       ROClassString = "";
-      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {(String)edtWizardRazonSocialArchivoRuta_Internalname,(String)A170WizardRazonSocialArchivoRuta,(String)"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,84);\"","'"+""+"'"+",false,"+"''","","","","",edtWizardRazonSocialArchivoRuta_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,(int)edtWizardRazonSocialArchivoRuta_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1024,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,(bool)true,"dRutaArchivo","left",(bool)true,""});
+      Gridwizardrazonsocial_archivoRow.AddColumnProperties("edit", 1, isAjaxCallMode(), new Object[] {edtWizardRazonSocialArchivoRuta_Internalname,A170WizardRazonSocialArchivoRuta,"",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,84);\"","'',false,''","","","","",edtWizardRazonSocialArchivoRuta_Jsonclick,(short)0,"","",ROClassString,"","",(short)-1,edtWizardRazonSocialArchivoRuta_Enabled,(short)0,"text","",(short)0,"px",(short)17,"px",(short)1024,(short)0,(short)0,(short)78,(short)0,(short)-1,(short)-1,true,"dRutaArchivo","left",true,""});
       // Hidden fields written between these two calls are attached to this grid row during an Ajax
       // refresh. Passing null ends that binding before the row is added.
       context.httpAjaxContext.ajax_sending_grid_row(Gridwizardrazonsocial_archivoRow);
@@ -151,7 +146,7 @@ public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.
    /// </summary>
    protected void ReadRow0Q68( )
    {
-      nGXsfl_78_idx = (short)(nGXsfl_78_idx+1);
+      nGXsfl_78_idx = nGXsfl_78_idx+1;
       sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
       SubsflControlProps_7868( ) ;
       // The enabled state of each cell is restored from the hidden fields. Without it a postback
@@ -173,7 +168,7 @@ public partial class wizardrazonsocial : GXHttpHandler, System.Web.SessionState.
       // The posted id must fit the four-digit range 0 to 9999 used by the "ZZZ9" picture when the
       // row is drawn. Out-of-range input raises GXM_badnum on this row's control, focuses it,
       // flags the error and zeroes the id instead of truncating it into a short.
-      if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRazonSocialArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRazonSocialArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > Convert.ToDecimal( 9999 )) ) )
+      if ( ( ( context.localUtil.CToN( cgiGet( edtWizardRazonSocialArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) < 0) ) || ( ( context.localUtil.CToN( cgiGet( edtWizardRazonSocialArchivoId_Internalname), context.GetLanguageProperty( "decimal_point"), context.GetLanguageProperty( "thousand_sep")) > 9999) ) )
       {
          GXCCtl = "WIZARDRAZONSOCIALARCHIVOID_" + sGXsfl_78_idx;
          GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, GXCCtl);

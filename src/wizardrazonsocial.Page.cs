@@ -458,11 +458,11 @@ namespace GeneXus.Programs
 			nGXsfl_78_idx = 0;
 			while ( nGXsfl_78_idx < nRC_GXsfl_78 )
 			{
-				nGXsfl_78_idx = (int)(nGXsfl_78_idx+1);
+				nGXsfl_78_idx = nGXsfl_78_idx+1;
 				sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
-				ChangePostValue( "Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx, cgiGet( "ZT_"+"Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx)) ;
-				ChangePostValue( "Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx, cgiGet( "ZT_"+"Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx)) ;
-				ChangePostValue( "Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx, cgiGet( "ZT_"+"Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx)) ;
+				ChangePostValue( "Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx, cgiGet( "ZT_Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx)) ;
+				ChangePostValue( "Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx, cgiGet( "ZT_Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx)) ;
+				ChangePostValue( "Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx, cgiGet( "ZT_Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx)) ;
 			}
 		}
 
@@ -478,17 +478,17 @@ namespace GeneXus.Programs
 
 		protected bool IsIns( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "INS")==0) ? true : false) ;
+			return StringUtil.StrCmp(Gx_mode, "INS") == 0 ;
 		}
 
 		protected bool IsDsp( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? true : false) ;
+			return StringUtil.StrCmp(Gx_mode, "DSP") == 0 ;
 		}
 
 		protected bool IsDlt( )
 		{
-			return ((StringUtil.StrCmp(Gx_mode, "DLT")==0) ? true : false) ;
+			return StringUtil.StrCmp(Gx_mode, "DLT") == 0 ;
 		}
 
 		/// <summary>
@@ -564,14 +564,12 @@ namespace GeneXus.Programs
 
 		protected void Refresh( )
 		{
-			A107WizardRazonSocialFIEL = StringUtil.StrToBool( StringUtil.BoolToStr( A107WizardRazonSocialFIEL)) ;
 			dynload_actions( ) ;
 			AssignAttri("", false, "A107WizardRazonSocialFIEL", A107WizardRazonSocialFIEL);
 		}
 
 		public void Valid_Wizardid( )
 		{
-			A107WizardRazonSocialFIEL = StringUtil.StrToBool( StringUtil.BoolToStr( A107WizardRazonSocialFIEL)) ;
 			/* Using cursor T000Q26 */
 			pr_default.execute(24, new Object[] {A18WizardId});
 			if ( (pr_default.getStatus(24) == 101) )

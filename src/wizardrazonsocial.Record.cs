@@ -1,19 +1,5 @@
 using System;
-using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Data;
-using GeneXus.Diagnostics;
-using GeneXus.Security;
-using GeneXus.Resources;
-using GeneXus.Procedure;
-using GeneXus.XML;
-using GeneXus.Search;
-using System.Xml.Serialization;
-using GeneXus.Webservice;
-using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {
@@ -444,9 +430,9 @@ namespace GeneXus.Programs
                 ChangePostValue( edtWizardRazonSocialArchivoExt_Internalname, A688WizardRazonSocialArchivoExt) ;
                 ChangePostValue( edtWizardRazonSocialArchivoNom_Internalname, A689WizardRazonSocialArchivoNom) ;
                 ChangePostValue( edtWizardRazonSocialArchivoRuta_Internalname, A170WizardRazonSocialArchivoRuta) ;
-                ChangePostValue( "ZT_"+"Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z682WizardRazonSocialArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
-                ChangePostValue( "ZT_"+"Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx, Z690WizardRazonSocialArchivoTipo) ;
-                ChangePostValue( "ZT_"+"Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx, Z170WizardRazonSocialArchivoRuta) ;
+                ChangePostValue( "ZT_Z682WizardRazonSocialArchivoId_"+sGXsfl_78_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z682WizardRazonSocialArchivoId), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
+                ChangePostValue( "ZT_Z690WizardRazonSocialArchivoTipo_"+sGXsfl_78_idx, Z690WizardRazonSocialArchivoTipo) ;
+                ChangePostValue( "ZT_Z170WizardRazonSocialArchivoRuta_"+sGXsfl_78_idx, Z170WizardRazonSocialArchivoRuta) ;
                 ChangePostValue( "nRcdDeleted_68_"+sGXsfl_78_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_68), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
                 ChangePostValue( "nRcdExists_68_"+sGXsfl_78_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_68), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
                 ChangePostValue( "nIsMod_68_"+sGXsfl_78_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_68), 4, 0, context.GetLanguageProperty( "decimal_point"), ""))) ;
