@@ -3,7 +3,7 @@ using Xunit;
 
 namespace WizardRazonSocial.Tests
 {
-	// Job 6: the field events the page's client calls, answered as JSON.
+	// The field events the page's client calls, answered as JSON.
 	[Collection("Host")]
 	public class EventTests
 	{

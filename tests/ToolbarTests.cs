@@ -3,7 +3,7 @@ using Xunit;
 
 namespace WizardRazonSocial.Tests
 {
-	// Jobs 3 and 5: the toolbar walks the records in key order; Delete removes the shown one.
+	// The toolbar walks the records in key order; Delete removes the shown one.
 	[Collection("Host")]
 	public class ToolbarTests
 	{

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace WizardRazonSocial.Tests
 {
-	// Jobs 2 and 4: Confirm inserts or updates the record with its attached files; the error
+	// Confirm inserts or updates the record with its attached files; the error
 	// paths write nothing.
 	[Collection("Host")]
 	public class TransactionTests
